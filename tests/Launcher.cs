@@ -58,6 +58,7 @@ namespace Angel_Launcher.Tests
         public bool Exited(int milliseconds)
         {
             if (!Process.WaitForExit(milliseconds)) return false;
+            // Without a timeout it also waits for the end of the output, which the games share.
             Process.WaitForExit();
             return true;
         }
