@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Angel_Launcher
@@ -107,11 +108,21 @@ namespace Angel_Launcher
         }
 
         /// <summary>
-        /// Joins ID and password with a colon. For example, "abc" and "123" give "abc:123".
+        /// Joins ID and password with a colon, each in quotes. For example, abc and 123 give
+        /// "abc":"123", which the game reads as abc:123.
         /// </summary>
         private void setParam()
         {
-            strParam = strID + ":" + strPW;
+            strParam = QuoteArg(strID) + ":" + QuoteArg(strPW);
+        }
+
+        /// <summary>
+        /// Quotes a value inside a launch string, so that its spaces and quotes reach the game as
+        /// part of one argument.
+        /// </summary>
+        private static string QuoteArg(string value)
+        {
+            return "\"" + Regex.Replace(Regex.Replace(value, @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1") + "\"";
         }
 
         private void EndProgram()
@@ -157,8 +168,8 @@ namespace Angel_Launcher
                 // "0" is the easy level and "1" is the hard level in every launch string.
                 strLevel = "0";
                 // This gives "Baduki:ID:PW:level". For example, ID "abc", password "123" and hard
-                // level give "Baduki:abc:123:1".
-                string strargs = string.Format("{0}:{1}:{2}:{3}", "Baduki", strID, strPW, strLevel);
+                // level give Baduki:"abc":"123":1, which the game reads as Baduki:abc:123:1.
+                string strargs = string.Format("{0}:{1}:{2}:{3}", "Baduki", QuoteArg(strID), QuoteArg(strPW), strLevel);
                 // Process.Start returns as soon as the game is spawned, so the game keeps running
                 // after the launcher exits on the next line.
                 Process.Start(szBadukiDir, strargs);
@@ -174,7 +185,7 @@ namespace Angel_Launcher
             {
                 WindowState = FormWindowState.Minimized;
                 strLevel = "1";
-                string strargs = string.Format("{0}:{1}:{2}:{3}", "Baduki", strID, strPW, strLevel);
+                string strargs = string.Format("{0}:{1}:{2}:{3}", "Baduki", QuoteArg(strID), QuoteArg(strPW), strLevel);
                 Process.Start(szBadukiDir, strargs);
                 EndProgram();
             }
@@ -188,8 +199,8 @@ namespace Angel_Launcher
             {
                 WindowState = FormWindowState.Minimized;
                 strLevel = "0";
-                // This gives "Matgo:abc:123:0 -popupwindow". The space makes "-popupwindow" a
-                // second argument, apart from the colon-joined part.
+                // With ID and password quoted, this gives Matgo:"abc":"123":0 -popupwindow. The
+                // space makes "-popupwindow" a second argument, apart from the colon-joined part.
                 Process.Start(szMatgoDir, "Matgo:" + strParam + ":" + strLevel + " -popupwindow");
                 EndProgram();
             }
