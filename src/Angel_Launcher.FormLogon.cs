@@ -175,6 +175,7 @@ namespace Angel_Launcher
                 Process.Start(szBadukiDir, strargs);
                 EndProgram();
             }
+            form.Dispose();
         }
 
         private void panel_Baduki_Hard_Click(object sender, EventArgs e)
@@ -189,6 +190,7 @@ namespace Angel_Launcher
                 Process.Start(szBadukiDir, strargs);
                 EndProgram();
             }
+            form.Dispose();
         }
 
         private void panel_Matgo_Easy_Click(object sender, EventArgs e)
@@ -204,6 +206,7 @@ namespace Angel_Launcher
                 Process.Start(szMatgoDir, "Matgo:" + strParam + ":" + strLevel + " -popupwindow");
                 EndProgram();
             }
+            form.Dispose();
         }
 
         private void panel_Matgo_Hard_Click(object sender, EventArgs e)
@@ -217,6 +220,7 @@ namespace Angel_Launcher
                 Process.Start(szMatgoDir, "Matgo:" + strParam + ":" + strLevel + " -popupwindow");
                 EndProgram();
             }
+            form.Dispose();
         }
 
         private void panel_Poker_Easy_Click(object sender, EventArgs e)
