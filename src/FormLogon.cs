@@ -49,9 +49,9 @@ namespace Angel_Launcher
         /// The game executables are found relative to the launcher's own folder, so each game
         /// directory must sit beside it.
         /// </summary>
-        string szBadukiDir = Application.StartupPath + "/Baduki/" + "Baduki.exe";
-        string szMatgoDir = Application.StartupPath + "/Matgo/" + "Matgo.exe";
-        string szPokerDir = Application.StartupPath + "/Poker/" + "Poker.exe";
+        string szBadukiPath = Application.StartupPath + "/Baduki/" + "Baduki.exe";
+        string szMatgoPath = Application.StartupPath + "/Matgo/" + "Matgo.exe";
+        string szPokerPath = Application.StartupPath + "/Poker/" + "Poker.exe";
 
         string strParam = "guest@mail.example guest";
         string strLevel = "0";
@@ -172,7 +172,7 @@ namespace Angel_Launcher
                 string strargs = string.Format("{0}:{1}:{2}:{3}", "Baduki", QuoteArg(strID), QuoteArg(strPW), strLevel);
                 // Process.Start returns as soon as the game is spawned, so the game keeps running
                 // after the launcher exits on the next line.
-                Process.Start(szBadukiDir, strargs);
+                Process.Start(szBadukiPath, strargs);
                 EndProgram();
             }
             form.Dispose();
@@ -187,7 +187,7 @@ namespace Angel_Launcher
                 WindowState = FormWindowState.Minimized;
                 strLevel = "1";
                 string strargs = string.Format("{0}:{1}:{2}:{3}", "Baduki", QuoteArg(strID), QuoteArg(strPW), strLevel);
-                Process.Start(szBadukiDir, strargs);
+                Process.Start(szBadukiPath, strargs);
                 EndProgram();
             }
             form.Dispose();
@@ -203,7 +203,7 @@ namespace Angel_Launcher
                 strLevel = "0";
                 // With ID and password quoted, this gives Matgo:"abc":"123":0 -popupwindow. The
                 // space makes "-popupwindow" a second argument, apart from the colon-joined part.
-                Process.Start(szMatgoDir, "Matgo:" + strParam + ":" + strLevel + " -popupwindow");
+                Process.Start(szMatgoPath, "Matgo:" + strParam + ":" + strLevel + " -popupwindow");
                 EndProgram();
             }
             form.Dispose();
@@ -217,7 +217,7 @@ namespace Angel_Launcher
             {
                 WindowState = FormWindowState.Minimized;
                 strLevel = "1";
-                Process.Start(szMatgoDir, "Matgo:" + strParam + ":" + strLevel + " -popupwindow");
+                Process.Start(szMatgoPath, "Matgo:" + strParam + ":" + strLevel + " -popupwindow");
                 EndProgram();
             }
             form.Dispose();
