@@ -24,7 +24,7 @@ namespace Angel_Launcher.Tests
             using (var launcher = new Launcher("abc 123"))
             {
                 string geometry = Launcher.Run("xdotool", "getwindowgeometry " + launcher.Window);
-                Assert.Contains("Position: 162,194", geometry);
+                Assert.Contains("Position: " + Launcher.Left + "," + Launcher.Top, geometry);
                 Assert.Contains("Geometry: 700x380", geometry);
                 Assert.Contains("= 0, 0, 0, 0", Launcher.Run("xprop", "-id " + launcher.Window + " _NET_FRAME_EXTENTS"));
                 Assert.Equal(Launcher.Background, launcher.Pixel(300, 150));
